@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class cabmanager : MonoBehaviour {
+	public GameObject[] Cabs;
+
+	// Use this for initialization
+	void Start () {
+	
+		// Only indexes 0 to 2 are handled; any other cabnum activates no cab at all.
+		if (mainmenumanager.cabnum == 0) {
+			Cabs[0].SetActive(true);
+		}
+		else if (mainmenumanager.cabnum == 1){
+			Cabs[1].SetActive(true);
+		}
+		else if (mainmenumanager.cabnum == 2){
+			Cabs[2].SetActive(true);
+		}
+
+		else
+		{
+
+		}
+	
+	}
+
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}

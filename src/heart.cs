@@ -1,0 +1,74 @@
+using UnityEngine;
+
+public class heart : MonoBehaviour {
+
+	public GameObject[] hearts;
+
+	public AudioSource heartaudio;
+
+	public GameObject heartparticle;
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+	void OnTriggerEnter(Collider other)
+	{
+		
+		if (other.tag == "heart") {
+
+			other.gameObject.SetActive(false);
+			
+			
+			// hurt 1 to 3 restores hearts[0] to hearts[2]; any other value restores none.
+			if(Barrier.hurt ==1){
+
+				hearts[0].SetActive(true);
+			}
+
+			else if(Barrier.hurt ==2){
+
+				hearts[1].SetActive(true);
+			}
+			else if (Barrier.hurt == 3){
+
+				hearts[2].SetActive(true);
+				
+			}
+
+			else{
+
+			}
+			
+			// Decremented even when no heart was restored, so it can drop to 0 or below.
+			Barrier.hurt--;
+
+			heartaudio.Play();
+
+			heartparticle.SetActive(true);
+
+			other.gameObject.SetActive(false);
+
+			// The particle effect is switched off after 2 seconds.
+			Invoke("SetParticlesOff",2);
+		}
+		
+	}
+
+	void SetParticlesOff()
+	{
+		
+		heartparticle.SetActive(false);
+		
+		
+		
+	}
+
+
+
+}
