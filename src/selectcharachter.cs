@@ -35,7 +35,7 @@ public class selectcharachter : MonoBehaviour {
 		{
 			// When switching to jasper, select is offered only with 1000 coins or more; otherwise
 			// the unlock text appears. Coins are read here but not spent.
-			if(PlayerPrefs.GetInt("coin")>=1000)
+			if(PlayerPrefs.GetInt("coins")>=1000)
 			{
 				unlocktext.SetActive(false);
 				select.SetActive(true);
@@ -62,7 +62,7 @@ public class selectcharachter : MonoBehaviour {
 		}
 		else if(girl.activeSelf)
 		{
-			if(PlayerPrefs.GetInt("coin")>=1000)
+			if(PlayerPrefs.GetInt("coins")>=1000)
 			{
 				unlocktext.SetActive(false);
 				select.SetActive(true);

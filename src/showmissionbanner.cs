@@ -19,7 +19,7 @@ public class showmissionbanner : MonoBehaviour {
 			Invoke("ShowReward",2);
 
 		}
-		if(ManageMissionSets1.mission==1)
+		if(ManageMissionSets.mission==1)
 		{
 			Mission.SetActive(true);
 			ManageMissionSets.mission=0;
