@@ -17,8 +17,9 @@ static class Program
 		return gameObject;
 	}
 
-	static GameObject[] Many(string name, int count, bool firstActive = false) =>
-		Enumerable.Range(0, count).Select(i => Make(name + (i + 1), firstActive && i == 0)).ToArray();
+	// count objects, the first active ones active.
+	static GameObject[] Many(string name, int count, int active = 0) =>
+		Enumerable.Range(0, count).Select(i => Make(name + (i + 1), i < active)).ToArray();
 
 	static string Active(params GameObject[] objects) => string.Join(" ", objects.Where(o => o.activeSelf).Select(o => o.name));
 
@@ -40,11 +41,11 @@ static class Program
 		menu.CharachterSelectionScene = Make("CharachterSelectionScene");
 		menu.MissionPannal = Make("MissionPannal");
 		menu.dailychallange = Make("dailychallange");
-		menu.Players = Many("Player", 3, true);
-		menu.Cabs = Many("Cab", 3, true);
-		menu.Gogglles = Many("Goggle", 2, true);
-		menu.SelectionImages = Many("SelectionImage", 3, true);
-		menu.Selections = Many("Selection", 3, true);
+		menu.Players = Many("Player", 3, 1);
+		menu.Cabs = Many("Cab", 3, 1);
+		menu.Gogglles = Many("Goggle", 2, 1);
+		menu.SelectionImages = Many("SelectionImage", 3, 1);
+		menu.Selections = Many("Selection", 3, 1);
 		GameObject[] panels = { menu.MainMenu, menu.LevelSelection, menu.Loading, menu.CharachterSelection, menu.MissionPannal, menu.dailychallange };
 		Make("menu ads", true).AddComponent<mainmenuloadads>();
 		var shop = Make("shop", true);
@@ -58,7 +59,7 @@ static class Program
 		goggle2.Select = Make("goggle2 Select"); goggle2.BuyText = Make("goggle2 BuyText"); goggle2.Buy = Make("goggle2 Buy"); goggle2.NotEnoughEnergy = cab3.NotEnoughEnergy;
 		var board = Make("daily board", true);
 		board.AddComponent<challange1complete>().TickImage = Many("Tick", 8);
-		var challenges = board.AddComponent<complete1>().daily = Many("Challenge", 7).Select(c => { c.SetActive(true); return c; }).ToArray();
+		var challenges = board.AddComponent<complete1>().daily = Many("Challenge", 7, 7);
 
 		Engine.RunFrame(0.1f);
 		Say("menu starts", $"panel {Active(panels)}, days done {challenges.Count(c => !c.activeSelf)}");
@@ -91,7 +92,7 @@ static class Program
 		var keys = player.AddComponent<key>();
 		keys.keys = Make("keys text", true).AddComponent<Text>();
 		keys.keysound = player.AddComponent<AudioSource>();
-		var hearts = Many("Heart", 3).Select(h => { h.SetActive(true); return h; }).ToArray();
+		var hearts = Many("Heart", 3, 3);
 		var barrier = Make("barrier", true);
 		barrier.AddComponent<Barrier>().hearts = hearts;
 		var pickup = player.AddComponent<heart>();
