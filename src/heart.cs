@@ -45,8 +45,9 @@ public class heart : MonoBehaviour {
 
 			}
 			
-			// Decremented even when no heart was restored, so it can drop to 0 or below.
-			Barrier.hurt--;
+			// Never drops below 0, so a heart taken with none lost is not saved up.
+			if(Barrier.hurt > 0)
+				Barrier.hurt--;
 
 			heartaudio.Play();
 

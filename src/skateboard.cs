@@ -10,7 +10,7 @@ public class skateboard : MonoBehaviour {
 	public GameObject magic;
 	bool skateboardcarry;
 	/// <summary>
-	/// Static, so every instance shares one timer. It is reset in Start and when a boost ends.
+	/// Static, so every instance shares one timer. It is reset in Start, at each pickup and when a boost ends.
 	/// </summary>
 	public static float time=0;
 	public AudioSource magicsound;
@@ -33,6 +33,7 @@ public class skateboard : MonoBehaviour {
 				SkateBoardImage.SetActive(false);
 			}
 			SkateBoardImage.SetActive(true);
+			time = 0;
 			Invoke ("ActiveSkateboard", 0.7f);
 			// Counts skateboard pickups across sessions in PlayerPrefs.
 			PlayerPrefs.SetInt("SkateBoard",PlayerPrefs.GetInt("SkateBoard")+1);

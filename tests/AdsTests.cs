@@ -17,6 +17,8 @@ public class AdsTests : GameTest
 		ads.func1();
 		ads.func5();
 		Assert.Equal(new[] { "defaultBanner", "Native1", "Native2", "Native3" }, Banners.Keys);
+		ads.func6();
+		Assert.Equal(new[] { "defaultBanner" }, Banners.Keys);
 	}
 
 	[Fact]

@@ -84,7 +84,7 @@ public class LevelTests : GameTest
 		pickup.hearts[0].SetActive(false);
 		Touch(player, "heart");
 		Assert.False(pickup.hearts[0].activeSelf);
-		Assert.Equal(-1, Barrier.hurt);
+		Assert.Equal(0, Barrier.hurt);
 	}
 
 	[Fact]
