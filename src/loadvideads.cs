@@ -9,7 +9,7 @@ public class loadvideads : MonoBehaviour {
 		// Unity Ads, Heyzap and AppLovin are started and preloaded here, so the fallbacks in later
 		// scenes have something ready.
 		UnityEngine.Advertisements.Advertisement.Initialize ("YOUR_UNITY_ADS_GAME_ID");
-		Heyzap.HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", 0);
+		Heyzap.HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", Heyzap.HeyzapAds.FLAG_NO_OPTIONS);
 		Heyzap.HZInterstitialAd.Fetch();
 		AppLovin.SetSdkKey("YOUR_APPLOVIN_SDK_KEY");
 		AppLovin.InitializeSdk();

@@ -11,7 +11,7 @@ public class mainmenuloadads : MonoBehaviour {
 
 		// Same setup as loadvideads, so the interstitial fallbacks have something preloaded.
 		UnityEngine.Advertisements.Advertisement.Initialize ("YOUR_UNITY_ADS_GAME_ID");
-		Heyzap.HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", 0);
+		Heyzap.HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", Heyzap.HeyzapAds.FLAG_NO_OPTIONS);
 		Heyzap.HZInterstitialAd.Fetch();
 		AppLovin.SetSdkKey("YOUR_APPLOVIN_SDK_KEY");
 		AppLovin.InitializeSdk();

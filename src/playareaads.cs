@@ -18,7 +18,7 @@ public class playareaads : MonoBehaviour {
 		// Starts Unity Ads, Heyzap and AppLovin and preloads their interstitials, which pauseads
 		// chooses from.
 		Advertisement.Initialize ("YOUR_UNITY_ADS_GAME_ID");
-		HeyzapAds.Start ("YOUR_HEYZAP_PUBLISHER_ID", 0);
+		HeyzapAds.Start ("YOUR_HEYZAP_PUBLISHER_ID", HeyzapAds.FLAG_NO_OPTIONS);
 		HZInterstitialAd.Fetch ();
 		AppLovin.SetSdkKey ("YOUR_APPLOVIN_SDK_KEY");
 		AppLovin.InitializeSdk ();

@@ -5,7 +5,7 @@ namespace Heyzap
 {
 	public static class HeyzapAds
 	{
-		public const int FLAG_NO_OPTIONS = 8;
+		public const int FLAG_NO_OPTIONS = 0;
 		public static void Start(string publisherId, int flags) => Console.WriteLine($"Heyzap: start {publisherId}");
 	}
 
