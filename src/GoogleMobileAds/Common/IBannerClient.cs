@@ -14,34 +14,27 @@ namespace GoogleMobileAds.Common
     {
         #region Banner client methods.
 
-        // Creates a banner view, where |position| is one of the supported anchor positions defined in
-        // the GADUAdPosition.h header file.
         /// <summary>
-        /// Creates a banner view, where 
-        /// <param name="position">position</param> is one of the supported anchor
-        /// positions defined in GADUAdPosition.h header file.
+        /// Creates a banner view, where <paramref name="position"/> is one of the supported anchor
+        /// positions defined in the GADUAdPosition.h header file.
         /// </summary>
         void CreateBannerView(string adUnitId, AdSize adSize, AdPosition position);
 
-        // Loads an ad.
         /// <summary>
         /// Loads an ad.
         /// </summary>
         void LoadAd(AdRequest request);
 
-        // Shows the banner ad view.
         /// <summary>
         /// Shows the banner ad view.
         /// </summary>
         void ShowBannerView();
 
-        // Hides the banner ad view.
         /// <summary>
         /// Hides the banner ad view.
         /// </summary>
         void HideBannerView();
 
-        // Destroys the banner ad view.
         /// <summary>
         /// Destroys the banner ad view.
         /// </summary>
@@ -52,24 +45,16 @@ namespace GoogleMobileAds.Common
 
         #region Banner client events.
 
-        // Called when an ad request has successfully loaded.
         /// <summary>
         /// Called when an ad request has successfully loaded.
         /// </summary>
         event EventHandler<EventArgs> OnAdLoaded;
 
-        // Called when an ad request failed to load.
         /// <summary>
         /// Called when an ad request failed to load.
         /// </summary>
         event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
 
-        // Called just before presenting the user a full screen view, such as a browser, in response
-        // to clicking on an ad. Use this opportunity to stop animations, time sensitive interactions,
-        // etc.
-        // Normally the user looks at the ad, dismisses it, and control returns to your application
-        // with the OnAdClosed event. However if the user hits the Home button or clicks on an
-        // App Store link your application will end. NOTE: iOS only.
         /// <summary>
         /// Called just before presenting the user a full screen view, such as a browser, in response
         /// to clicking on an ad.  Use this opportunity to stop animations, time sensitive
@@ -81,16 +66,12 @@ namespace GoogleMobileAds.Common
         /// </summary>
         event EventHandler<EventArgs> OnAdOpening;
 
-        // Called when the user returned from the application view (after clicking an ad) and your
-        // ad view is again visible on the screen.
         /// <summary>
         /// Called when the user returned from the application view (after clicking an ad) and your
         /// ad view is again visible on the screen.
         /// </summary>
         event EventHandler<EventArgs> OnAdClosed;
 
-        // Called just before the application will go to the background (and end) because the
-        // user clicked on an ad that will launch another app (such as the App Store).
         /// <summary>
         /// Called just before the application will go to the background (and end) because the
         /// user clicked on an ad that will launch another app (such as the App Store).
