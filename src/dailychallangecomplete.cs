@@ -72,7 +72,7 @@ public class dailychallangecomplete : MonoBehaviour {
 			}
 
 			// These three steps run on every player touch, rewarded or not.
-			thischar.gameObject.SetActive(false);
+			thischar.SetActive(false);
 
 			main.GetComponent<activatestartingcgharachter>().enabled = false;
 

@@ -62,9 +62,9 @@ public class mainmenumanager : MonoBehaviour {
 		CharachterSelectionScene.SetActive (true);
 		Admob.Instance().showBannerRelative(AdSize.Banner, AdPosition.TOP_RIGHT, 0, "topright"); 
 	}
-	public void OpenUrl(string s)
+	public void OpenUrl(string url)
 	{
-		Application.OpenURL(s);
+		Application.OpenURL(url);
 	}
 	/// <summary>
 	/// Reads which preview object is active and turns it into a stored index. An item that is

@@ -57,7 +57,7 @@ public class skateboard : MonoBehaviour {
 		if (skateboardcarry) {
 			// Inside FixedUpdate, Time.deltaTime returns the fixed step. With a 0.02 s step,
 			// reaching 10 takes 500 steps.
-			time += 1 * Time.deltaTime;
+			time += Time.deltaTime;
 			if (time >= 10) {
 				skateboardcarry = false;
 				magic.SetActive (true);
